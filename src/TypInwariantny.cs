@@ -1,0 +1,6 @@
+namespace Wariancja
+{
+    internal class TypInwariantny<Typ> : ITypInwariantny<Typ>
+    {
+    }
+}
