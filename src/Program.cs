@@ -10,9 +10,9 @@ namespace Wariancja
             //Nie może być przypisania godności zmiennych:
             //  Można przypisać tylko to samo
             ITypInwariantny<object> obiektO = new TypInwariantny<object>();
-            TypInwariantny<object> TypO = new TypInwariantny<object>();
+            TypInwariantny<object> typO = new TypInwariantny<object>();
             ITypInwariantny<string> obiektS = new TypInwariantny<string>();
-            TypInwariantny<string> TypS = new TypInwariantny<string>();
+            TypInwariantny<string> typS = new TypInwariantny<string>();
 
             //Warianta kontrawariantna:
             //Można przypisać klasę bazową rodziny do klasy pochodnej
